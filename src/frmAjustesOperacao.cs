@@ -440,7 +440,7 @@ namespace AgroMonitor.Forms
             chbParMandatorio.Enabled = chb.Checked;
             chbParMandatorio.Checked = false;
 
-            if (Parametro == ParametrosOperacao.Ultrassom)
+            if (Parametro == ParametrosOperacao.Sonar)
             {
                 gpbSensoriamento.Enabled = chb.Checked;
             }
