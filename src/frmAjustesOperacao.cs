@@ -77,9 +77,8 @@ namespace AgroMonitor.Forms
             {
                 OperacaoModel.CarregarParametrosOperacaoPadrao((ModoOperacao)cmbModosOperacao.SelectedIndex);
 
-                // The format has minutes and seconds but no hour. Descriptions made at the same
-                // minute and second in different hours of one day are therefore equal.
-                string descricao = "OP_" + DateTime.Now.ToString("dd_MM_yyyy_mm_ss");
+                // Date and time to the second, so each new operation gets its own file name.
+                string descricao = "OP_" + DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss");
 
                 Variaveis.OperacaoEmAndamento.Descricao = descricao;
             }
@@ -129,12 +128,12 @@ namespace AgroMonitor.Forms
             double MAX_RPM_MP4X00S = FuncoesMatematicas.CalculaVelocidadeRPM(VariaveisEquipamento.RPM_Max_Roda);
             double MAX_RPM_OBVOLIO = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Max);
             // Stored RPM limits are shown as a percentage of the wheel maximum. A limit that
-            // converts to half of MAX_RPM_MP4X00S maps to 50; the int cast truncates, so 49.9
-            // shows as 49.
-            int PercentualMapeadoMaxRPM = (int)FuncoesMatematicas.Map(MAX_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100);
+            // converts to half of MAX_RPM_MP4X00S maps to 50; rounding keeps float noise such as
+            // 10.999999 from showing as 10.
+            int PercentualMapeadoMaxRPM = (int)Math.Round(FuncoesMatematicas.Map(MAX_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100));
 
             double MIN_RPM_OBVOLIO = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Min);
-            int PercentualMapeadoMinRPM = (int)FuncoesMatematicas.Map(MIN_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100);
+            int PercentualMapeadoMinRPM = (int)Math.Round(FuncoesMatematicas.Map(MIN_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100));
 
             txtDescricao.Text = Variaveis.OperacaoEmAndamento.Descricao;
             // The NumericUpDown keeps its default 0–100 range, so a mapped value outside it throws
@@ -300,10 +299,10 @@ namespace AgroMonitor.Forms
                 // Cleared before changing the mode so AtualizarDadosOperacao keeps the loaded
                 // parameters. It is set back to true at the end.
                 carregarOpPadrao = false;
+                // A ComboBox raises SelectedIndexChanged only when the index actually changes, so
+                // when the loaded mode is already selected AtualizarDadosOperacao is called here.
+                if (cmbModosOperacao.SelectedIndex == (int)Variaveis.OperacaoEmAndamento.Modo) AtualizarDadosOperacao();
                 cmbModosOperacao.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.Modo;
-                // Set again here because a ComboBox raises SelectedIndexChanged only when the
-                // index actually changes. If the loaded mode is already selected,
-                // AtualizarDadosOperacao does not run.
                 cmbTipoMovimentoDirecional.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.Controle.TipoControleDirecional;
                 cmbConfiguracaoUltrassom.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.DispSen.Dados.ConfiguracaoSensorUltrassom.Configuracao;
 

@@ -139,10 +139,9 @@ namespace AgroMonitor.Forms
 
         private void cmbEquipamento_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Rewinding one minute lets AtualizarDadosTela repaint the new selection if its last
-            // packet arrived within a minute before the previous MomentoLog. Older packets stay
-            // unshown until a newer one arrives.
-            MomentoLog = MomentoLog.AddMinutes(-1);
+            // Rewinding fully lets AtualizarDadosTela repaint the new selection with its last
+            // packet, however old it is.
+            MomentoLog = DateTime.MinValue;
             AtualizarDadosTela();
         }
 
@@ -209,7 +208,7 @@ namespace AgroMonitor.Forms
                 // packet never overwrites the screen.
                 if (dados.RecebidoEm > MomentoLog)
                 {
-                    MomentoLog = dados.Momento;
+                    MomentoLog = dados.RecebidoEm;
                     txtLeitura.Text = dados.Momento.ToString("ddd HH:mm:ss");
                     txtOrientacao.Text = dados.Coordenadas.Orientacao.ToString("0.00");
                     txtLatitude.Text = dados.Coordenadas.Latitude.ToString();
@@ -223,9 +222,8 @@ namespace AgroMonitor.Forms
                     txtCodigoFalha.Text = dados.CodigoFalha.ToString();
                     txtStatusOperacao.Text = dados.Operacao?.statusOperacao.ToString()??"" ;
                     txtStatusCarro.Text = dados.Operacao?.statusCarro.ToString()??"";
-                    // The "hh" format shows only the hours component, so 3725 s gives 01:02:05,
-                    // but 90000 s (25 h) shows as 01:00:00.
-                    txtTempoDecorrido.Text = TimeSpan.FromSeconds(dados.Operacao?.TempoOperacao??0).ToString(@"hh\:mm\:ss"); ;
+                    // Total hours, so 3725 s gives 01:02:05 and 90000 s (25 h) gives 25:00:00.
+                    txtTempoDecorrido.Text = ((int)TimeSpan.FromSeconds(dados.Operacao?.TempoOperacao??0).TotalHours).ToString("00") + TimeSpan.FromSeconds(dados.Operacao?.TempoOperacao??0).ToString(@"\:mm\:ss");
                     txtTempoEstimado.Text = dados.Operacao?.TempoEstimado??"";
 
                     FuncoesGlobais.PreencheValorProgressBar(pgbProgressoOperacao, dados.Operacao?.PercentualOperacao ?? 0);
@@ -386,6 +384,19 @@ namespace AgroMonitor.Forms
             if (Endereco > 0 && VariaveisMonitoramento.EquipamentosConectados.Any(x => x.Key == Endereco))
             {
                 LoRaProtocoloTransmissaoModel dados = VariaveisMonitoramento.EquipamentosConectados[Endereco];
+                // One node per active fault flag.
+                tvwFalhas.Nodes.Clear();
+                foreach (CodigoFalha falha in Enum.GetValues(typeof(CodigoFalha)))
+                {
+                    if (falha != CodigoFalha.Nenhuma && dados.CodigoFalha.HasFlag(falha))
+                    {
+                        tvwFalhas.Nodes.Add(falha.ToString());
+                    }
+                }
+                if (tvwFalhas.Nodes.Count == 0)
+                {
+                    tvwFalhas.Nodes.Add("Nenhuma falha");
+                }
             }
             else {
                 tvwFalhas.Visible=false;
