@@ -13,7 +13,7 @@ M_POR_GRAU = 111320.0                            # metres per degree of latitude
 VEL_MAX = 200 * math.pi * 0.5 * 60 / 1000 / 3.6  # 200 RPM, 0.5 m wheel: ~18.85 km/h, in m/s
 DIST_OPERACAO, DIST_RUA = 600.0, 100.0           # metres
 RESERVATORIO_L = 20.0                            # tank, litres
-BASE = (-21.20030, -47.80030)
+BASE = (-21.19955, -47.80010)  # 10 m a oeste da rua 1, no meio do talhão
 TECLAS = {38: 'Up', 40: 'Down', 37: 'Left', 39: 'Right', 27: 'Escape', 32: 'Space'}
 INICIO = time.monotonic()
 

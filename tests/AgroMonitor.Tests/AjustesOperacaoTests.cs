@@ -96,6 +96,14 @@ namespace AgroMonitor.Tests
             Assert.False(p.Na(() => C<GroupBox>("gpbSensoriamento").Enabled));
         }
 
+        /// <summary>Muda o alcance na grade do diálogo, que passa a mostrar o valor novo.</summary>
+        private void Editar(frmA05Config dialogo) => p.Na(() =>
+        {
+            var grade = Controle<PropertyGrid>(dialogo, "pgdConfiguracoes");
+            ((UltrasonicA05Configuracoes)grade.SelectedObject).DistanciaMaximaCm = 123;
+            grade.Refresh();
+        });
+
         [Fact]
         public void SensorUltrassonicoPresetEConfigurar()
         {
@@ -109,13 +117,13 @@ namespace AgroMonitor.Tests
 
             p.Clicar(C<Button>("btnConfigurar"));
             var dialogo = (frmA05Config)p.Dialogo();
-            p.Na(() => ((UltrasonicA05Configuracoes)Controle<PropertyGrid>(dialogo, "pgdConfiguracoes").SelectedObject).DistanciaMaximaCm = 123);
+            Editar(dialogo);
             p.Responder("Cancelar", dialogo);
             Assert.Equal(maxima, ConfigUltrassom.DistanciaMaximaCm);
 
             p.Clicar(C<Button>("btnConfigurar"));
             dialogo = (frmA05Config)p.Dialogo();
-            p.Na(() => ((UltrasonicA05Configuracoes)Controle<PropertyGrid>(dialogo, "pgdConfiguracoes").SelectedObject).DistanciaMaximaCm = 123);
+            Editar(dialogo);
             p.Responder("Salvar", dialogo);
             Assert.Equal(123, ConfigUltrassom.DistanciaMaximaCm);
             Assert.Equal(ConfiguracaoSensorUltrassonico.Chuva, ConfigUltrassom.Configuracao);

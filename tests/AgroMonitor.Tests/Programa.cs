@@ -121,7 +121,7 @@ namespace AgroMonitor.Tests
                 return texto;
             });
             // Fechada a janela, o clique que a abriu termina antes do próximo Invoke.
-            Aguardar(() => !Na(() => dialogo.Visible));
+            Aguardar(() => !Na(() => dialogo.Visible || dialogo.Modal));
             Na(() => { });
             return resposta;
         }

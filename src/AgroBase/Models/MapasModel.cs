@@ -127,7 +127,9 @@ namespace AgroBase.Models
             double largura = Math.Max((maxLongitude - minLongitude) * fatorLongitude, 1e-9);
             double altura = Math.Max(maxLatitude - minLatitude, 1e-9);
             double escala = Math.Min((pnlMapa.Width - 2 * Margem) / largura, (pnlMapa.Height - 2 * Margem) / altura);
-            return new PointF((float)(Margem + (longitude - minLongitude) * fatorLongitude * escala), (float)(Margem + (maxLatitude - latitude) * escala));
+            // Centrado no painel, com as mesmas escalas na horizontal e na vertical.
+            double x0 = (pnlMapa.Width - largura * escala) / 2, y0 = (pnlMapa.Height - altura * escala) / 2;
+            return new PointF((float)(x0 + (longitude - minLongitude) * fatorLongitude * escala), (float)(y0 + (maxLatitude - latitude) * escala));
         }
 
         private PointF[] Projetar(MapaFeicaoModel rua)
