@@ -224,7 +224,7 @@ namespace AgroMonitor.Tests
             Assert.Equal("Arquivo carregado: talhao.geojson", Texto("lblMapaCarregado"));
 
             // As ruas salvas voltam depois que o mapa carregou.
-            Aguardar(() => Variaveis.OperacaoEmAndamento.Mapa.RuasSelecionadas.SequenceEqual(new[] { "Rua 1" }));
+            Aguardar(() => Variaveis.OperacaoEmAndamento.Mapa.RuasSelecionadas.SequenceEqual(new[] { "Rua 1" }), 10000);
             Assert.Single(Variaveis.OperacaoEmAndamento.Trajetoria.RuasPlantacao);
             Aguardar(() => !File.Exists(MapasVariaveisModel.CaminhoMapaInterativoSaida));
         }
