@@ -102,6 +102,11 @@ namespace AgroMonitor.Forms
                     chbModMandatorio.Enabled = chbModulo.Checked;
                     chbModMandatorio.Checked = modulosMandatorios?.Mandatorio ?? false;
                 }
+                else
+                {
+                    chbModMandatorio.Enabled = false;
+                    chbModMandatorio.Checked = false;
+                }
             }
 
             foreach (var chbParametro in pnlParametrosMandatorios.Controls.OfType<CheckBox>().Where(x => !x.Name.Contains("_M")))
@@ -120,6 +125,11 @@ namespace AgroMonitor.Forms
                 {
                     chbParMandatorio.Enabled = chbParametro.Checked;
                     chbParMandatorio.Checked = parametroMandatorios?.Mandatorio ?? false;
+                }
+                else
+                {
+                    chbParMandatorio.Enabled = false;
+                    chbParMandatorio.Checked = false;
                 }
             }
 
@@ -304,7 +314,8 @@ namespace AgroMonitor.Forms
                 if (cmbModosOperacao.SelectedIndex == (int)Variaveis.OperacaoEmAndamento.Modo) AtualizarDadosOperacao();
                 cmbModosOperacao.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.Modo;
                 cmbTipoMovimentoDirecional.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.Controle.TipoControleDirecional;
-                cmbConfiguracaoUltrassom.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.DispSen.Dados.ConfiguracaoSensorUltrassom.Configuracao;
+                if (Variaveis.OperacaoEmAndamento.DispSen != null)
+                    cmbConfiguracaoUltrassom.SelectedIndex = (int)Variaveis.OperacaoEmAndamento.DispSen.Dados.ConfiguracaoSensorUltrassom.Configuracao;
 
                 chbMovimentacaoAutomatica.Checked = Variaveis.OperacaoEmAndamento.Controle.MovimentoAutomatico;
                 chbPulverizadorAutomatico.Checked = Variaveis.OperacaoEmAndamento.Controle.PulverizadorAutomatico;

@@ -44,8 +44,8 @@ namespace AgroMonitor.Forms
             lock (VariaveisMonitoramento._EquipamentosConectadosLogsLock)
             {
                 // A snapshot is taken under the same lock the writers use, so the dictionary isn't
-                // read mid-update.
-                Logs = new Dictionary<byte, List<LoRaProtocoloTransmissaoModel>>(VariaveisMonitoramento.EquipamentosConectadosLogs);
+                // read mid-update. Each list is copied, so later packets don't reach the snapshot.
+                Logs = VariaveisMonitoramento.EquipamentosConectadosLogs.ToDictionary(x => x.Key, x => new List<LoRaProtocoloTransmissaoModel>(x.Value));
             }
         }
 
@@ -446,7 +446,13 @@ namespace AgroMonitor.Forms
                     {
                         btnFixar.Text = "P";
                         BaseFixService.FixLiberado = true;
-                        System.Threading.Tasks.Task.Run(async () => { await GPSService.ConfigurarModulo(); });
+                        // A failed reconfiguration withdraws the fix and is shown.
+                        System.Threading.Tasks.Task.Run(async () => { await GPSService.ConfigurarModulo(); }).ContinueWith(t =>
+                        {
+                            btnFixar.Text = "F";
+                            BaseFixService.FixLiberado = false;
+                            MessageBox.Show("Erro ao reconfigurar o módulo GPS!" + Environment.NewLine + t.Exception.GetBaseException().Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }, System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
                     }
                 }
                 else

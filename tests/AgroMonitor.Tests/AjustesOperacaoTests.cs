@@ -4,6 +4,7 @@ using AgroBase.Models.Enums;
 using AgroBase.Services;
 using AgroMonitor.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
 using System.IO;
@@ -226,6 +227,17 @@ namespace AgroMonitor.Tests
             // As ruas salvas voltam depois que o mapa carregou.
             Aguardar(() => Variaveis.OperacaoEmAndamento.Mapa.RuasSelecionadas.SequenceEqual(new[] { "Rua 1" }), 10000);
             Assert.Single(Variaveis.OperacaoEmAndamento.Trajetoria.RuasPlantacao);
+            Aguardar(() => !File.Exists(MapasVariaveisModel.CaminhoMapaInterativoSaida));
+
+            // Uma operação salva sem os dados do sensor ultrassônico também carrega.
+            var semSensor = JObject.Parse(File.ReadAllText(Variaveis.CaminhoSistema + "/Operacoes/Volta.json"));
+            semSensor.Remove("DispSen");
+            File.WriteAllText(Variaveis.CaminhoSistema + "/Operacoes/SemSensor.json", semSensor.ToString());
+            p.Clicar(C<Button>("btnCarregar"));
+            p.EscolherArquivo(Variaveis.CaminhoSistema + "/Operacoes/SemSensor.json");
+            Assert.Contains("sucesso", p.Responder("OK"));
+            Assert.Equal("77", Texto("txtPressaoLinha"));
+            Aguardar(() => Variaveis.OperacaoEmAndamento.Mapa.RuasSelecionadas.Any(), 10000);
             Aguardar(() => !File.Exists(MapasVariaveisModel.CaminhoMapaInterativoSaida));
         }
     }
