@@ -26,7 +26,7 @@ namespace AgroMonitor.Forms
 
         private Dictionary<byte, List<LoRaProtocoloTransmissaoModel>> Logs = new Dictionary<byte, List<LoRaProtocoloTransmissaoModel>>();
         private Keys UltimoComandoEnviado = Keys.None;
-        private bool ultimStatusoEmergencia = false;
+        private bool ultimoStatusEmergencia = false;
 
         #region Eventos
 
@@ -265,14 +265,14 @@ namespace AgroMonitor.Forms
 
         private void btnControle_KeyDown(object sender, KeyEventArgs e)
         {
-            EnviarComandoControleEquipamento(e.KeyCode, ultimStatusoEmergencia);
+            EnviarComandoControleEquipamento(e.KeyCode, ultimoStatusEmergencia);
         }
 
         private void btnControle_KeyUp(object sender, KeyEventArgs e)
         {
             // Releasing any key sends Escape. That also resets UltimoComandoEnviado, so pressing
             // the same direction again is sent.
-            EnviarComandoControleEquipamento(Keys.Escape, ultimStatusoEmergencia);
+            EnviarComandoControleEquipamento(Keys.Escape, ultimoStatusEmergencia);
         }
 
         private void EnviarComandoControleEquipamento(Keys Tecla, bool emergencia, T_Code Disp = T_Code.Null)
@@ -291,7 +291,7 @@ namespace AgroMonitor.Forms
             // when a mapped key differs from the last key sent. Held keys repeat KeyDown, and this
             // filter keeps the radio from resending the same key. Nothing is sent while no vehicle
             // is selected.
-            if ((emergencia != ultimStatusoEmergencia || (Tecla != UltimoComandoEnviado && map.ContainsKey(Tecla))) && cmbEquipamento.SelectedIndex >= 0)
+            if ((emergencia != ultimoStatusEmergencia || (Tecla != UltimoComandoEnviado && map.ContainsKey(Tecla))) && cmbEquipamento.SelectedIndex >= 0)
             {
                 byte Endereco = Convert.ToByte(cmbEquipamento.Text);
                 // The base's own address can't be driven. Returning here leaves
@@ -347,7 +347,7 @@ namespace AgroMonitor.Forms
 
                 // This is stored only after a send, so a call that returned early or was filtered
                 // out leaves the previous state in force.
-                ultimStatusoEmergencia = emergencia;
+                ultimoStatusEmergencia = emergencia;
             }
         }
 
