@@ -135,15 +135,15 @@ namespace AgroMonitor.Forms
 
             var opControle = Variaveis.OperacaoEmAndamento.Controle;
 
-            double MAX_RPM_MP4X00S = FuncoesMatematicas.CalculaVelocidadeRPM(VariaveisEquipamento.RPM_Max_Roda);
-            double MAX_RPM_OBVOLIO = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Max);
+            double VelocidadeMaximaRoda = FuncoesMatematicas.CalculaVelocidadeRPM(VariaveisEquipamento.RPM_Max_Roda);
+            double VelocidadeMaximaOperacao = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Max);
             // Stored RPM limits are shown as a percentage of the wheel maximum. A limit that
-            // converts to half of MAX_RPM_MP4X00S maps to 50; rounding keeps float noise such as
-            // 10.999999 from showing as 10.
-            int PercentualMapeadoMaxRPM = (int)Math.Round(FuncoesMatematicas.Map(MAX_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100));
+            // converts to half of VelocidadeMaximaRoda maps to 50; rounding keeps float noise such
+            // as 10.999999 from showing as 10.
+            int PercentualMapeadoMaxRPM = (int)Math.Round(FuncoesMatematicas.Map(VelocidadeMaximaOperacao, 0, VelocidadeMaximaRoda, 0, 100));
 
-            double MIN_RPM_OBVOLIO = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Min);
-            int PercentualMapeadoMinRPM = (int)Math.Round(FuncoesMatematicas.Map(MIN_RPM_OBVOLIO, 0, MAX_RPM_MP4X00S, 0, 100));
+            double VelocidadeMinimaOperacao = FuncoesMatematicas.CalculaVelocidadeRPM(opControle.RPM_Min);
+            int PercentualMapeadoMinRPM = (int)Math.Round(FuncoesMatematicas.Map(VelocidadeMinimaOperacao, 0, VelocidadeMaximaRoda, 0, 100));
 
             txtDescricao.Text = Variaveis.OperacaoEmAndamento.Descricao;
             // The NumericUpDown keeps its default 0–100 range, so a mapped value outside it throws
