@@ -238,43 +238,40 @@ namespace AgroMonitor.Forms
         {
             int.TryParse(txtQtdCameras.Text, out int qtdCameras);
 
-            checked
+            double.TryParse(txtCapacidadeReservatorio.Text, out double dCapacidadeReservatorio);
+
+
+            double.TryParse(txtPressaoLinha.Text, out double dPressaoLinha);
+
+            int.TryParse(txtDuracaoAtuacao.Text, out int iTempoAtuacao);
+            int.TryParse(txtPercentualAtuacao.Text, out int iPercentualAtuacao);
+
+            int.TryParse(txtAnguloMaximo.Text, out int angMax);
+            int.TryParse(txtVelocidadeDirecional.Text, out int vlDirecional);
+
+            var velMax = (int)nudVelMax.Value;
+            var velMin = (int)nudVelMin.Value;
+
+            bool operacaoSalva = Variaveis.OperacaoEmAndamento.SalvarParametrizacaoOperacao(txtDescricao.Text,
+                                                                                             dCapacidadeReservatorio,
+                                                                                             dPressaoLinha,
+                                                                                             iTempoAtuacao,
+                                                                                             iPercentualAtuacao,
+                                                                                             angMax,
+                                                                                             vlDirecional,
+                                                                                             velMax,
+                                                                                             velMin,
+                                                                                             ConfigUltrassom,
+                                                                                             chbSonarAtivado.Checked,
+                                                                                             qtdCameras,
+                                                                                             (TiposControladorDirecional)cmbTipoMovimentoDirecional.SelectedIndex,
+                                                                                             chbMovimentacaoAutomatica.Checked,
+                                                                                             chbPulverizadorAutomatico.Checked,
+                                                                                             chbFrenagemAutomatica.Checked);
+
+            if (!operacaoSalva)
             {
-                double.TryParse(txtCapacidadeReservatorio.Text, out double dCapacidadeReservatorio);
-
-
-                double.TryParse(txtPressaoLinha.Text, out double dPressaoLinha);
-
-                int.TryParse(txtDuracaoAtuacao.Text, out int iTempoAtuacao);
-                int.TryParse(txtPercentualAtuacao.Text, out int iPercentualAtuacao);
-
-                int.TryParse(txtAnguloMaximo.Text, out int angMax);
-                int.TryParse(txtVelocidadeDirecional.Text, out int vlDirecional);
-
-                var velMax = (int)nudVelMax.Value;
-                var velMin = (int)nudVelMin.Value;
-
-                bool operacaoSalva = Variaveis.OperacaoEmAndamento.SalvarParametrizacaoOperacao(txtDescricao.Text,
-                                                                                                 dCapacidadeReservatorio,
-                                                                                                 dPressaoLinha,
-                                                                                                 iTempoAtuacao,
-                                                                                                 iPercentualAtuacao,
-                                                                                                 angMax,
-                                                                                                 vlDirecional,
-                                                                                                 velMax,
-                                                                                                 velMin,
-                                                                                                 ConfigUltrassom,
-                                                                                                 chbSonarAtivado.Checked,
-                                                                                                 qtdCameras,
-                                                                                                 (TiposControladorDirecional)cmbTipoMovimentoDirecional.SelectedIndex,
-                                                                                                 chbMovimentacaoAutomatica.Checked,
-                                                                                                 chbPulverizadorAutomatico.Checked,
-                                                                                                 chbFrenagemAutomatica.Checked);
-
-                if (!operacaoSalva)
-                {
-                    txtDescricao.Focus();
-                }
+                txtDescricao.Focus();
             }
         }
 
