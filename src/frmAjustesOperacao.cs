@@ -323,7 +323,7 @@ namespace AgroMonitor.Forms
                 // after a load.
                 tmrDadosMapa?.Dispose();
                 tmrDadosMapa = new AsyncTaskTimerModel("tmrDadosMapa", tmrDadosMapa_Tick, 500, this);
-                tmrDadosMapa?.Start();
+                tmrDadosMapa.Start();
 
                 // The 3 s of delay spans about six 500 ms ticks of the new timer before the saved
                 // rows are applied.

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -88,7 +89,7 @@ namespace AgroMonitor.Forms
                 // Only the selected vehicle, and only while the checkbox is ticked, is sent to the
                 // map as focused.
                 bool foco = enderecoEquipamentoEmFoco == enderecoEquipamentoLog && chbFoco.Checked;
-                GPSService.EnviarCoordenadasParaMapa(eq.Value.Coordenadas.Latitude, eq.Value.Coordenadas.Longitude, eq.Value.Coordenadas.Orientacao, foco, (int)eq.Key);
+                GPSService.EnviarCoordenadasParaMapa(eq.Value.Coordenadas.Latitude, eq.Value.Coordenadas.Longitude, eq.Value.Coordenadas.Orientacao, foco, eq.Key);
             }
             // "P" marks a fix in progress. Once absolute correction is reached, the fix is closed
             // and the caption returns to "F".
@@ -447,12 +448,12 @@ namespace AgroMonitor.Forms
                         btnFixar.Text = "P";
                         BaseFixService.FixLiberado = true;
                         // A failed reconfiguration withdraws the fix and is shown.
-                        System.Threading.Tasks.Task.Run(async () => { await GPSService.ConfigurarModulo(); }).ContinueWith(t =>
+                        Task.Run(async () => { await GPSService.ConfigurarModulo(); }).ContinueWith(t =>
                         {
                             btnFixar.Text = "F";
                             BaseFixService.FixLiberado = false;
                             MessageBox.Show("Erro ao reconfigurar o módulo GPS!" + Environment.NewLine + t.Exception.GetBaseException().Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        }, System.Threading.CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
+                        }, CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.FromCurrentSynchronizationContext());
                     }
                 }
                 else
