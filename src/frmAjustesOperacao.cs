@@ -215,9 +215,9 @@ namespace AgroMonitor.Forms
 
             // These read-only boxes were written with ToString("0.00") in the current culture, and
             // TryParse reads them back in that same culture. A failed parse leaves 0.
-            double.TryParse(txtVelocidadeSemErvas.Text, out double velMS);
-            double.TryParse(txtVelocidadeComErvas.Text, out double velCS);
-            Variaveis.OperacaoEmAndamento.Trajetoria?.AtualizarTempoEstimado(FuncoesMatematicas.ConverteKmhParaMs(velMS), FuncoesMatematicas.ConverteKmhParaMs(velCS));
+            double.TryParse(txtVelocidadeSemErvas.Text, out double velSemErvas);
+            double.TryParse(txtVelocidadeComErvas.Text, out double velComErvas);
+            Variaveis.OperacaoEmAndamento.Trajetoria?.AtualizarTempoEstimado(FuncoesMatematicas.ConverteKmhParaMs(velSemErvas), FuncoesMatematicas.ConverteKmhParaMs(velComErvas));
             string tempoEstimado = Variaveis.OperacaoEmAndamento.Trajetoria?.TempoEstimadoOperacao;
 
             lblTempoEstimado.Text = "Tempo estimado: " + tempoEstimado;
